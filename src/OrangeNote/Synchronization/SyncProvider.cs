@@ -1,0 +1,219 @@
+using System;
+using Lucene.Net.Index;
+using Lucene.Net.Search;
+using System.Windows;
+using System.Windows.Threading;
+using System.IO;
+using Lucene.Net.Documents;
+using ICSharpCode.SharpZipLib;
+using ICSharpCode.SharpZipLib.Zip;
+
+using Path = System.IO.Path;
+
+namespace OrangeNote.Synchronization
+{
+	/// <summary>
+	/// Base for sync backends. Subclasses store the version markers and the lock and move the index
+	/// archive. This class holds the temp paths and shared helpers.
+	/// </summary>
+	public abstract class SyncProvider
+	{
+		#region Abstract Members
+
+		public abstract string ProviderName { get; }
+
+		public abstract Guid LocalVersion { get; set; }
+		public abstract Guid RemoteVersion { get; set; }
+
+		public abstract bool SyncRequired { get; set; }
+		public abstract DateTime? LastDownSync { get; set; }
+		public abstract DateTime? LastUpSync { get; set; }
+
+		protected abstract bool ObtainLock();
+		protected abstract bool ReleaseLock();
+
+		protected abstract byte[] GetTombstoneData();
+
+		protected abstract void DownloadIndex(string toPath);
+		protected abstract void UploadIndex(string fromPath);
+
+		public abstract void Reset();
+		#endregion
+
+		#region Members
+
+		/// <summary>
+		/// Picked once per instance, so SyncFile and SyncDirectory stay fixed for its lifetime.
+		/// With randomNum 1234 they are TempPath + "Sync1234.zip" and TempPath + "Sync1234\".
+		/// TempPath is joined with no separator added, so it must end with one.
+		/// </summary>
+		int randomNum = new Random().Next();
+		Random random = new Random();
+		DispatcherTimer randomTimer = new DispatcherTimer(DispatcherPriority.Background);
+
+		private Dispatcher _dispatcher;
+		private Dispatcher Dispatcher
+		{
+			get
+			{
+				if (_dispatcher == null)
+				{
+					if (App.Current != null) _dispatcher = App.Current.Dispatcher;
+					else _dispatcher = Dispatcher.CurrentDispatcher;
+				}
+				return _dispatcher;
+			}
+		}
+
+		public string SyncFile
+		{
+			get { return String.Format("{0}Sync{1}.zip", App.TempPath, randomNum); }
+		}
+		public string SyncDirectory
+		{
+			get { return String.Format("{0}Sync{1}\\", App.TempPath, randomNum); }
+		}
+
+		#endregion
+
+		#region Initialization
+
+		public SyncProvider()
+		{
+			// One-shot tick: stops itself, then restarts autosave.
+			randomTimer.Tick += delegate
+			{
+				randomTimer.Stop();
+				App.Screen.autoSaveTimer.Start();
+			};
+
+			_dispatcher = App.Current.Dispatcher;
+		}
+		#endregion
+
+		#region Public Methods
+
+		public enum SynchronizeResult
+		{
+			NoSync,
+			Read,
+			Write,
+			Full
+		}
+
+		public SynchronizeResult Synchronize(bool syncUp)
+		{
+			return SynchronizeResult.NoSync;
+		}
+
+		#endregion
+
+		#region Private/Protected Methods
+
+		protected void MergeIndex(string indexPath)
+		{
+		}
+
+		protected void UpdateChangedNotes(DateTime newSync)
+		{
+			// Invoke blocks until the delegate finishes on the UI thread, where the notes and
+			// SaveAll live.
+			Dispatcher.Invoke(new Action(delegate
+			{
+				// find all changes since last sync
+				BooleanQuery query = new BooleanQuery();
+				// With no earlier up-sync, MIN_DATE_STRING makes every dated note match. The
+				// ranges exclude their ends, so a stamp equal to the last sync is not found again.
+				string lastSyncTerm = LastUpSync == null ? Lucene.Net.Documents.DateField.MIN_DATE_STRING() : DateField.DateToString(LastUpSync.Value.ToUniversalTime());
+
+				// SHOULD on both clauses: a note matches if either "updated" or "changed" falls
+				// after the last sync.
+				query.Add(new RangeQuery(new Term("updated", lastSyncTerm), new Term("updated", DateField.MAX_DATE_STRING()), false), BooleanClause.Occur.SHOULD);
+				query.Add(new RangeQuery(new Term("changed", lastSyncTerm), new Term("changed", DateField.MAX_DATE_STRING()), false), BooleanClause.Occur.SHOULD);
+
+				NoteCollection findings = NoteBase.Instance.Search(query);
+				foreach (Note note in findings)
+				{
+					// When LastUpSync is null, the lifted comparison is false, so BodyChanged is
+					// left as it is on a first sync.
+					if (note.BodyChanged != null && note.BodyChanged > LastUpSync)
+					{
+						note.BodyChanged = newSync;
+					}
+					note.LastChanged = newSync;
+				}
+
+				App.Screen.SaveAll();
+			}));
+		}
+		#endregion
+
+		#region Helpers
+		protected void Zip(string fromPath, string toPath)
+		{
+			// Any failure is swallowed. The caller gets no signal, and a partly written archive
+			// may remain.
+			try
+			{
+				ZipFile sync = ZipFile.Create(toPath);
+				sync.BeginUpdate();
+				foreach (string file in Directory.GetFiles(fromPath))
+				{
+					// crash.log is never packed.
+					if (Path.GetFileName(file) != "crash.log")
+						sync.Add(file, Path.GetFileName(file));
+				}
+				sync.SetComment("OrangeNote " + App.Version.ToString());
+				sync.CommitUpdate();
+				sync.Close();
+			}
+			catch (Exception) { }
+		}
+
+		protected void Unzip(string fromPath, string toPath)
+		{
+			try
+			{
+				ZipFile sync = new ZipFile(fromPath);
+				foreach (ZipEntry file in sync)
+				{
+					if (file.IsFile)
+					{
+						// Entry names are appended straight to toPath, so toPath must end with a
+						// separator. GetFullPath resolves ".." parts, and entries that land
+						// outside toPath are skipped.
+						string target = Path.GetFullPath(toPath + file.Name);
+						if (!IsInsideFolder(toPath, target)) continue;
+
+						using (FileStream output = new FileStream(target, FileMode.Create, FileAccess.Write))
+						{
+							// Each entry is buffered whole in memory, and its size is cast to
+							// Int32.
+							byte[] data = new byte[file.Size];
+							using (Stream s = sync.GetInputStream(file.ZipFileIndex))
+							{
+								s.Read(data, 0, (Int32)file.Size);
+								s.Close();
+							}
+							output.Write(data, 0, data.Length);
+							output.Close();
+						}
+					}
+				}
+			}
+			catch (Exception) { }
+		}
+
+		private static bool IsInsideFolder(string folder, string path)
+		{
+			// An empty or null folder means the current directory.
+			string baseFull = Path.GetFullPath(String.IsNullOrEmpty(folder) ? "." : folder);
+			// The trailing separator keeps "C:\Sync1" from matching "C:\Sync10\x". The comparison
+			// ignores case, as Windows paths do.
+			if (!baseFull.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				baseFull += Path.DirectorySeparatorChar;
+			return path.StartsWith(baseFull, StringComparison.OrdinalIgnoreCase);
+		}
+		#endregion
+	}
+}
