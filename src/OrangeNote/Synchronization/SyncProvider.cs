@@ -131,7 +131,7 @@ namespace OrangeNote.Synchronization
 				query.Add(new RangeQuery(new Term("updated", lastSyncTerm), new Term("updated", DateField.MAX_DATE_STRING()), false), BooleanClause.Occur.SHOULD);
 				query.Add(new RangeQuery(new Term("changed", lastSyncTerm), new Term("changed", DateField.MAX_DATE_STRING()), false), BooleanClause.Occur.SHOULD);
 
-				NoteCollection findings = NoteBase.Instance.Search(query);
+				NoteCollection findings = NoteBase.Instance.Search(query, null, null, null);
 				foreach (Note note in findings)
 				{
 					// When LastUpSync is null, the lifted comparison is false, so BodyChanged is

@@ -644,7 +644,7 @@ namespace OrangeNote.Windows
         {
             var SM = noteContextMenu;
             SM.Items.Clear();
-            foreach (var listItem in Classes.Note.GetCommands(NoteCommandOrigin.NoteWindow))
+            foreach (var listItem in Note.GetCommands(NoteCommandOrigin.NoteWindow))
             {
                 if (listItem.IsSeparator)
                 {
