@@ -407,6 +407,8 @@ namespace OrangeNote.Windows
             {
                 if (Target.Body != originalValue && Target.Body != FirstRunText)
                 {
+                    // The note leaves openNoteIndex once closed, so it is saved now.
+                    NoteBase.Instance.SaveNotes(new Note[] { Target });
                 }
             }
             
