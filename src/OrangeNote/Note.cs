@@ -154,36 +154,47 @@ namespace OrangeNote
             if (existing != null) return existing;
 
             var note = new Note(id);
-            note._type = doc.Get("type") == "help" ? NoteType.HelpNote : NoteType.Normal;
-            note._added = ReadDate(doc, "added");
-            note._updated = ReadDate(doc, "updated");
-            note._lastChanged = ReadDate(doc, "changed");
-            note._bodyChanged = ReadDate(doc, "bodychanged");
-            note._lastUsed = ReadDate(doc, "used");
-            note._lastCopied = ReadDate(doc, "copied");
-            note._disposable = doc.Get("disposable") == "yes";
-            note._title = doc.Get("title");
-            note._body = doc.Get("body");
+            note.Read(doc);
+            return note;
+        }
+
+        /// <summary>
+        /// Takes every stored field from the document, replacing what the note held (a merge
+        /// from another index). Bindings are told that everything changed.
+        /// </summary>
+        internal void Read(Document doc)
+        {
+            _type = doc.Get("type") == "help" ? NoteType.HelpNote : NoteType.Normal;
+            _added = ReadDate(doc, "added");
+            _updated = ReadDate(doc, "updated");
+            _lastChanged = ReadDate(doc, "changed");
+            _bodyChanged = ReadDate(doc, "bodychanged");
+            _lastUsed = ReadDate(doc, "used");
+            _lastCopied = ReadDate(doc, "copied");
+            _disposable = doc.Get("disposable") == "yes";
+            _title = doc.Get("title");
+            _body = doc.Get("body");
+            _tags.Clear();
             foreach (var tag in doc.GetValues("tag"))
-                note.AddTagQuietly(new Tag { Value = tag });
-            note._hotKey = HotKey.Parse(doc.Get("hotkey"));
+                AddTagQuietly(new Tag { Value = tag });
+            _hotKey = HotKey.Parse(doc.Get("hotkey"));
 
             var pair = ReadPair(doc.Get("window.location"));
-            if (pair != null) note._location = new Point(pair[0], pair[1]);
+            _location = pair == null ? (Point?)null : new Point(pair[0], pair[1]);
             pair = ReadPair(doc.Get("window.size"));
-            if (pair != null) note._size = new Size(pair[0], pair[1]);
+            _size = pair == null ? (Size?)null : new Size(pair[0], pair[1]);
 
-            if (doc.Get("color") != null) note._color = (Color)ColorConverter.ConvertFromString(doc.Get("color"));
-            if (doc.Get("text.color") != null) note._textColor = (Color)ColorConverter.ConvertFromString(doc.Get("text.color"));
+            if (doc.Get("color") != null) _color = (Color)ColorConverter.ConvertFromString(doc.Get("color"));
+            if (doc.Get("text.color") != null) _textColor = (Color)ColorConverter.ConvertFromString(doc.Get("text.color"));
             string textSize = doc.Get("text.size");
-            if (textSize != null && textSize != "auto") note._textSize = double.Parse(textSize, CultureInfo.CurrentCulture);
-            note._font = doc.Get("font");
+            _textSize = textSize == null || textSize == "auto" ? (double?)null : double.Parse(textSize, CultureInfo.CurrentCulture);
+            _font = doc.Get("font");
 
-            note._pasteCount = ReadCount(doc, "pastecount");
-            note._openCount = ReadCount(doc, "opencount");
-            note._updateCount = ReadCount(doc, "updatecount");
-            note._isFavorite = doc.Get("favorite") == "1";
-            return note;
+            _pasteCount = ReadCount(doc, "pastecount");
+            _openCount = ReadCount(doc, "opencount");
+            _updateCount = ReadCount(doc, "updatecount");
+            _isFavorite = doc.Get("favorite") == "1";
+            Changed(null);
         }
 
         private static DateTime? ReadDate(Document doc, string field)

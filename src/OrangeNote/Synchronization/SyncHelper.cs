@@ -16,6 +16,10 @@ namespace OrangeNote.Synchronization
 
         private List<SyncProvider> providers;
         private bool _synchronizing;
+        /// <summary>
+        /// The provider syncs under way; Synchronizing is true while there are any.
+        /// </summary>
+        private int running;
 
         public event PropertyChangedEventHandler PropertyChanged;
         protected virtual void Changed(string propertyName)
@@ -47,6 +51,14 @@ namespace OrangeNote.Synchronization
         }
 
         /// <summary>
+        /// Registers a provider. A provider reads the dispatcher, so it is made on the UI thread.
+        /// </summary>
+        public void AddProvider(SyncProvider provider)
+        {
+            providers.Add(provider);
+        }
+
+        /// <summary>
         /// If syncUp is true, then we are capable of initiating a sync of this client.
         /// If false then we are not able to so this call will be async (on a separate thread)
         /// and will return immediately.
@@ -69,8 +81,17 @@ namespace OrangeNote.Synchronization
                 // thread gets its own loop item whatever the capture rules are.
                 Thread t = new Thread(delegate(object provider_in)
                 {
-                    ((SyncProvider)provider_in).Synchronize(syncUp);
+                    try
+                    {
+                        ((SyncProvider)provider_in).Synchronize(syncUp);
+                    }
+                    finally
+                    {
+                        Synchronizing = Interlocked.Decrement(ref running) > 0;
+                    }
                 });
+                Interlocked.Increment(ref running);
+                Synchronizing = true;
                 t.IsBackground = false; // make it not background so we can wait for our temp providers to be deleted
 
                 t.Start(provider);

@@ -101,17 +101,114 @@ namespace OrangeNote.Synchronization
 			Full
 		}
 
+		/// <summary>
+		/// Takes the lock, reads a newer remote index into this one, and writes this index up when
+		/// asked to (syncUp), when a sync is required or when notes changed since the last upload.
+		/// Without the lock nothing happens and SyncRequired stays as it is.
+		/// </summary>
 		public SynchronizeResult Synchronize(bool syncUp)
 		{
-			return SynchronizeResult.NoSync;
+			if (!ObtainLock())
+				return SynchronizeResult.NoSync;
+
+			SynchronizeResult result = SynchronizeResult.NoSync;
+			Dispatcher.Invoke(new Action(() => App.Screen.autoSaveTimer.Stop()));
+			try
+			{
+				Guid remoteVersion = RemoteVersion;
+				if (remoteVersion != Guid.Empty && remoteVersion != LocalVersion)
+				{
+					DownloadIndex(SyncFile);
+					if (File.Exists(SyncFile))
+					{
+						Directory.CreateDirectory(SyncDirectory);
+						Unzip(SyncFile, SyncDirectory);
+						MergeIndex(SyncDirectory);
+						LocalVersion = remoteVersion;
+						LastDownSync = DateTime.Now;
+						result = SynchronizeResult.Read;
+					}
+				}
+
+				string dataDirectory = NoteBase.Instance.DataDirectory;
+				DateTime indexChanged = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(IndexReader.LastModified(dataDirectory)).ToLocalTime();
+				if (syncUp || SyncRequired || LastUpSync == null || indexChanged > LastUpSync)
+				{
+					DateTime newSync = DateTime.Now;
+					UpdateChangedNotes(newSync);
+					if (File.Exists(SyncFile)) File.Delete(SyncFile);
+					Zip(dataDirectory, SyncFile);
+					UploadIndex(SyncFile);
+					Guid version = Guid.NewGuid();
+					RemoteVersion = version;
+					LocalVersion = version;
+					LastUpSync = newSync;
+					result = result == SynchronizeResult.Read ? SynchronizeResult.Full : SynchronizeResult.Write;
+				}
+				SyncRequired = false;
+			}
+			finally
+			{
+				ReleaseLock();
+				try
+				{
+					if (File.Exists(SyncFile)) File.Delete(SyncFile);
+					if (Directory.Exists(SyncDirectory)) Directory.Delete(SyncDirectory, true);
+				}
+				catch (IOException) { }
+				Dispatcher.Invoke(new Action(() =>
+				{
+					randomTimer.Interval = TimeSpan.FromSeconds(random.Next(5, 60));
+					randomTimer.Start();
+				}));
+			}
+			return result;
 		}
 
 		#endregion
 
 		#region Private/Protected Methods
 
+		/// <summary>
+		/// Every note of the downloaded index that this index lacks, or whose changed time is later
+		/// than the local copy's, replaces the local copy; help notes and notes changed locally
+		/// later are kept. The merged notes are then saved.
+		/// </summary>
 		protected void MergeIndex(string indexPath)
 		{
+			Dispatcher.Invoke(new Action(delegate
+			{
+				var directory = Lucene.Net.Store.FSDirectory.GetDirectory(indexPath, false);
+				var searcher = new IndexSearcher(directory);
+				try
+				{
+					// Every saved note has an added date.
+					var hits = searcher.Search(new RangeQuery(new Term("added", DateField.MIN_DATE_STRING()), new Term("added", DateField.MAX_DATE_STRING()), true));
+					for (int i = 0; i < hits.Length(); i++)
+					{
+						Document doc = hits.Doc(i);
+						if (doc.Get("type") == "help") continue;
+						Note local = Note.Identify(new Guid(doc.Get("id")));
+						if (local == null)
+						{
+							local = Note.FromDocument(doc);
+						}
+						else
+						{
+							string localChanged = local.LastChanged == null ? DateField.MIN_DATE_STRING() : DateField.DateToString(local.LastChanged.Value.ToUniversalTime());
+							if (local.IsReadOnly || string.CompareOrdinal(doc.Get("changed") ?? "", localChanged) <= 0) continue;
+							local.Read(doc);
+						}
+						local.Dirty = true;
+					}
+				}
+				finally
+				{
+					searcher.Close();
+					directory.Close();
+				}
+				App.Screen.SaveAll();
+			}));
 		}
 
 		protected void UpdateChangedNotes(DateTime newSync)

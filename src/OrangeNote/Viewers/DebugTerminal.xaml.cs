@@ -23,7 +23,7 @@ namespace OrangeNote.Viewers
             Window.Closing += (sender, e) =>
             {
                 e.Cancel = !App.Quitting;
-                Window.Hide();
+                if (e.Cancel) Window.Hide();
             };
             Trace.Listeners.Add(new TerminalListener(this));
         }
