@@ -615,7 +615,9 @@ namespace OrangeNote
         {
             if (Deleted) return;
             Deleted = true;
-            if (Deleting != null)
+            // Deleting closes the note's window; a window that is closing already has left
+            // openNoteIndex.
+            if (Deleting != null && App.Screen != null && App.Screen.openNoteIndex.ContainsKey(_id))
                 Deleting(this, EventArgs.Empty);
 
             if (App.Screen != null)

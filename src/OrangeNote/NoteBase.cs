@@ -221,6 +221,8 @@ namespace OrangeNote {
                         }
 
                     } finally {
+                        // CloseIndex dropped the analyzer, which every later save and search needs.
+                        this.analyzer = new Lucene.Net.Analysis.Standard.StandardAnalyzer();
                         App.Screen.autoSaveTimer.Start();
                         this.Changed(NoteBase.dataDirectoryKeyName);
                     }

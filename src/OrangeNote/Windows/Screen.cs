@@ -131,9 +131,10 @@ namespace OrangeNote.Windows
                 Properties.Settings.Default.Updated = false;
             }
 
-            // Pull once after start; the sync on shutdown pushes.
+            // Pull once the program has started (App.OnStartup clears old sync files first); the
+            // sync on shutdown pushes.
             SyncHelper.Instance.AddProvider(new CalvoLinSyncProvider());
-            SyncHelper.Instance.Synchronize(false);
+            Dispatcher.BeginInvoke(DispatcherPriority.ApplicationIdle, new Action(() => SyncHelper.Instance.Synchronize(false)));
         }
 
         #region Notes
