@@ -85,6 +85,11 @@ namespace OrangeNote.Synchronization
                     {
                         ((SyncProvider)provider_in).Synchronize(syncUp);
                     }
+                    catch (System.Exception e)
+                    {
+                        // An unreachable service must not end the program from this thread.
+                        System.Diagnostics.Trace.WriteLine("Synchronization failed: " + e.Message);
+                    }
                     finally
                     {
                         Synchronizing = Interlocked.Decrement(ref running) > 0;
