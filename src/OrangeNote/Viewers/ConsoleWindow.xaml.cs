@@ -64,7 +64,6 @@ namespace OrangeNote.Viewers
             search.Refresh();
             if (target == RefreshTarget.All)
                 clipboardSearch.Refresh();
-            UpdateStatus();
         }
 
         private void search_PropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -78,7 +78,6 @@ namespace OrangeNote.Viewers
         private void optimizeButton_Click(object sender, RoutedEventArgs e)
         {
             NoteBase.Instance.OptimizeIndex();
-            Refresh();
         }
 
         private void registerButton_Click(object sender, RoutedEventArgs e)

@@ -290,22 +290,11 @@ namespace OrangeNote.Windows
         /// </summary>
         private void Capture()
         {
-            string text;
-            try
-            {
-                if (!Clipboard.ContainsText()) return;
-                text = Clipboard.GetText();
-            }
-            catch (COMException)
-            {
-                return;
-            }
-            if (string.IsNullOrEmpty(text) || text == ownClipboardText)
-            {
-                ownClipboardText = null;
-                return;
-            }
+            string text = ClipboardText();
+            if (text == null) return;
+            bool own = text == ownClipboardText;
             ownClipboardText = null;
+            if (text.Length == 0 || own) return;
 
             var note = NoteBase.Instance.GetNoteFromBody(text);
             if (note == null)
@@ -327,15 +316,23 @@ namespace OrangeNote.Windows
             foreach (var note in notes)
                 clipboardIndex.Add(note);
 
-            string current = null;
+            string current = ClipboardText();
+            ActiveClipboard = notes.FirstOrDefault(n => n.Body == current);
+        }
+
+        /// <summary>
+        /// The text on the clipboard, or null when it holds none or another program holds it.
+        /// </summary>
+        private static string ClipboardText()
+        {
             try
             {
-                if (Clipboard.ContainsText()) current = Clipboard.GetText();
+                return Clipboard.ContainsText() ? Clipboard.GetText() : null;
             }
             catch (COMException)
             {
+                return null;
             }
-            ActiveClipboard = notes.FirstOrDefault(n => n.Body == current);
         }
 
         #endregion
