@@ -109,9 +109,18 @@ namespace OrangeNote
         private Note(Guid id)
         {
             _id = id;
+            DefaultColors();
+            Register();
+        }
+
+        /// <summary>
+        /// The colours of the NoteColor and TextColor settings, which a stored note only names
+        /// where it differs from them.
+        /// </summary>
+        private void DefaultColors()
+        {
             _color = DefaultColor(Properties.Settings.Default.NoteColor, Colors.LightYellow);
             _textColor = DefaultColor(Properties.Settings.Default.TextColor, Colors.Black);
-            Register();
         }
 
         private static Color DefaultColor(string setting, Color fallback)
@@ -184,6 +193,7 @@ namespace OrangeNote
             pair = ReadPair(doc.Get("window.size"));
             _size = pair == null ? (Size?)null : new Size(pair[0], pair[1]);
 
+            DefaultColors();
             if (doc.Get("color") != null) _color = (Color)ColorConverter.ConvertFromString(doc.Get("color"));
             if (doc.Get("text.color") != null) _textColor = (Color)ColorConverter.ConvertFromString(doc.Get("text.color"));
             string textSize = doc.Get("text.size");
