@@ -29,11 +29,11 @@ namespace OrangeNote.Tests
 			return process;
 		}
 
-		/// <summary>An executable script that writes its arguments into started.txt.</summary>
+		/// <summary>An executable script that writes its arguments into started.txt, whole, by a rename.</summary>
 		string Script(string name)
 		{
 			string path = Path.Combine(folder, name);
-			File.WriteAllText(path, "#!/bin/sh\necho \"$@\" > \"$(dirname \"$0\")/started.txt\"\n");
+			File.WriteAllText(path, "#!/bin/sh\ncd \"$(dirname \"$0\")\"\necho \"$@\" > started.tmp && mv started.tmp started.txt\n");
 			Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
 			return path;
 		}
@@ -71,7 +71,7 @@ namespace OrangeNote.Tests
 			{
 				using (var w = new StreamWriter(archive.CreateEntry("data.txt").Open())) w.Write("new");
 				using (var w = new StreamWriter(archive.CreateEntry("app.exe").Open()))
-					w.Write("#!/bin/sh\ncat \"$(dirname \"$0\")/data.txt\" > \"$(dirname \"$0\")/started.txt\"\necho \"$@\" >> \"$(dirname \"$0\")/started.txt\"\n");
+					w.Write("#!/bin/sh\ncd \"$(dirname \"$0\")\"\n(cat data.txt; echo \"$@\") > started.tmp && mv started.tmp started.txt\n");
 			}
 
 			Assert.Equal(0, Agent("app", "\"" + zip + "\"").ExitCode);
