@@ -201,11 +201,11 @@ namespace OrangeNote.SoltaRexLive {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
     internal partial class GetVersionBetaResponseBody {
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public bool isBeta;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1, EmitDefaultValue=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0, EmitDefaultValue=false)]
         public string GetVersionBetaResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public bool isBeta;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -235,11 +235,11 @@ namespace OrangeNote.SoltaRexLive {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
     internal partial class GetProductVersionResponseBody {
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public bool isBeta;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1, EmitDefaultValue=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0, EmitDefaultValue=false)]
         public string GetProductVersionResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public bool isBeta;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -444,10 +444,10 @@ namespace OrangeNote.SoltaRexLive {
     internal partial class GenerateInvoiceResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0, EmitDefaultValue=false)]
-        public string payment_url;
+        public string GenerateInvoiceResult;
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1, EmitDefaultValue=false)]
-        public string GenerateInvoiceResult;
+        public string payment_url;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -490,10 +490,10 @@ namespace OrangeNote.SoltaRexLive {
     internal partial class GenerateInvoice2ResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0, EmitDefaultValue=false)]
-        public string payment_url;
+        public string GenerateInvoice2Result;
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1, EmitDefaultValue=false)]
-        public string GenerateInvoice2Result;
+        public string payment_url;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -523,11 +523,11 @@ namespace OrangeNote.SoltaRexLive {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
     internal partial class GenerateKeyResponseBody {
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0, EmitDefaultValue=false)]
-        public string license_key;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public OrangeNote.SoltaRexLive.GenerateKeyResult GenerateKeyResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1, EmitDefaultValue=false)]
+        public string license_key;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -588,11 +588,11 @@ namespace OrangeNote.SoltaRexLive {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
     internal partial class RetrieveKeyResponseBody {
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0, EmitDefaultValue=false)]
-        public string license_key;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public OrangeNote.SoltaRexLive.RetrieveKeyResult RetrieveKeyResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1, EmitDefaultValue=false)]
+        public string license_key;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
@@ -620,10 +620,10 @@ namespace OrangeNote.SoltaRexLive {
     internal partial class GetCreditsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public int remainingCredits;
+        public OrangeNote.SoltaRexLive.GetCreditsResult GetCreditsResult;
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public OrangeNote.SoltaRexLive.GetCreditsResult GetCreditsResult;
+        public int remainingCredits;
     }
     
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
