@@ -52,6 +52,10 @@ namespace OrangeNote.Controls
 			slider.IsSnapToTickEnabled = true;
 			slider.TickFrequency = 1.0;
 			slider.TickPlacement = System.Windows.Controls.Primitives.TickPlacement.None;
+			// The range holds the default size and every automatic size.
+			var settings = Properties.Settings.Default;
+			slider.Minimum = Math.Min(settings.MinDynamicTextSize, settings.NoteTextSize);
+			slider.Maximum = Math.Max(settings.MaxDynamicTextSize, settings.NoteTextSize);
 
 			smaller.MouseLeftButtonDown += delegate
 			{

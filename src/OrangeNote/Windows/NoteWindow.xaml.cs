@@ -390,7 +390,7 @@ namespace OrangeNote.Windows
             // size. Changes made before OnSourceInitialized finishes are not written back, so
             // restoring the saved size does not overwrite it.
             if (initialized)
-                Target.TextSize = textSizeSlider.Auto ? (double?)null : textBox.FontSize;
+                Target.TextSize = textSizeSlider.Auto ? (double?)null : textSizeSlider.Value;
         }
 
         protected override void OnRender(DrawingContext drawingContext)
