@@ -13,7 +13,8 @@ namespace Lucene.Net.QueryParsers
 		/// <summary>Throws on a query that can't be read.</summary>
 		public Query Parse(string query)
 		{
-			return new WrappedQuery(Inner.Parse(query));
+			// "/" starts a regular expression in 4.8's syntax but is plain text in 2.x's.
+			return new WrappedQuery(Inner.Parse(System.Text.RegularExpressions.Regex.Replace(query, @"(?<!\\)/", @"\/")));
 		}
 	}
 

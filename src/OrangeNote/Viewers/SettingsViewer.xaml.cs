@@ -71,7 +71,7 @@ namespace OrangeNote.Viewers
             using (var dialog = new System.Windows.Forms.FolderBrowserDialog { SelectedPath = NoteBase.Instance.DataDirectory })
             {
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    NoteBase.Instance.DataDirectory = dialog.SelectedPath;
+                    NoteBase.Instance.DataDirectory = dialog.SelectedPath.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
             }
         }
 

@@ -282,6 +282,8 @@ namespace OrangeNote.Windows
             int index = clipboardIndex.IndexOf(note);
             if (index > 0) clipboardIndex.Move(index, 0);
             else if (index < 0) clipboardIndex.Insert(0, note);
+            // The console's Clipboard list may hold a copy of the history, so it is taken again.
+            if (index != 0 && ConsoleLoaded) Console.Refresh();
         }
 
         /// <summary>
