@@ -73,13 +73,14 @@ namespace OrangeNote.Synchronization
             if (!LicenseKey.Instance.Verified)
                 return;
 
-            // Providers run in parallel, and this method returns without waiting for any of them.
-            // With no providers nothing happens.
+            // A pull runs each provider on its own thread, in parallel, and this method returns
+            // without waiting for any of them; a push (syncUp) runs them one by one on the calling
+            // thread. With no providers nothing happens.
             foreach (SyncProvider provider in providers)
             {
                 // The provider is passed as the start argument rather than captured, so each
                 // thread gets its own loop item whatever the capture rules are.
-                Thread t = new Thread(delegate(object provider_in)
+                ParameterizedThreadStart run = delegate(object provider_in)
                 {
                     try
                     {
@@ -94,9 +95,15 @@ namespace OrangeNote.Synchronization
                     {
                         Synchronizing = Interlocked.Decrement(ref running) > 0;
                     }
-                });
+                };
                 Interlocked.Increment(ref running);
                 Synchronizing = true;
+                if (syncUp)
+                {
+                    run(provider);
+                    continue;
+                }
+                Thread t = new Thread(run);
                 t.IsBackground = false; // make it not background so we can wait for our temp providers to be deleted
 
                 t.Start(provider);

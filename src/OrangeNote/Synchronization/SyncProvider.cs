@@ -134,7 +134,10 @@ namespace OrangeNote.Synchronization
 				DateTime indexChanged = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(IndexReader.LastModified(dataDirectory)).ToLocalTime();
 				if (syncUp || SyncRequired || LastUpSync == null || indexChanged > LastUpSync)
 				{
-					DateTime newSync = DateTime.Now;
+					// Whole seconds, as LastUpSync is stored, so the stamped notes are not found as
+					// changed again by the next sync.
+					DateTime now = DateTime.Now;
+					DateTime newSync = now.AddTicks(-(now.Ticks % TimeSpan.TicksPerSecond));
 					UpdateChangedNotes(newSync);
 					if (File.Exists(SyncFile)) File.Delete(SyncFile);
 					Zip(dataDirectory, SyncFile);
@@ -149,6 +152,12 @@ namespace OrangeNote.Synchronization
 			}
 			finally
 			{
+				// Restarted first, so autosave comes back whatever ReleaseLock does.
+				Dispatcher.Invoke(new Action(() =>
+				{
+					randomTimer.Interval = TimeSpan.FromSeconds(random.Next(5, 60));
+					randomTimer.Start();
+				}));
 				ReleaseLock();
 				try
 				{
@@ -156,11 +165,6 @@ namespace OrangeNote.Synchronization
 					if (Directory.Exists(SyncDirectory)) Directory.Delete(SyncDirectory, true);
 				}
 				catch (IOException) { }
-				Dispatcher.Invoke(new Action(() =>
-				{
-					randomTimer.Interval = TimeSpan.FromSeconds(random.Next(5, 60));
-					randomTimer.Start();
-				}));
 			}
 			return result;
 		}
