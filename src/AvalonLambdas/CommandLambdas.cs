@@ -8,6 +8,7 @@ namespace AvalonLambdas
         LambdaParser parser;
         Delegate func;
         bool registeredCanExecute;
+        string canExecuteExpression;
 
         /// <summary>
         /// Every assignment subscribes another CanExecute handler. The parser exists only after a
@@ -15,9 +16,10 @@ namespace AvalonLambdas
         /// </summary>
         public string CanExecuteExpression
         {
-            get { return parser.Expression; }
+            get { return canExecuteExpression; }
             set
             {
+                canExecuteExpression = value;
                 this.CanExecute += (sender, e) =>
                 {
                     // A null parameter leaves CanExecute at its default.

@@ -7,8 +7,9 @@ using System.Globalization;
 namespace AvalonLambdas
 {
     /// <summary>
-    /// The expression is compiled once, on the first Convert. Its parameter type is that call's
-    /// targetType, and later calls reuse the delegate.
+    /// The expression is compiled once, on the first Convert. Its parameter type is the type of
+    /// that call's value (the targetType for a string target or a null value), and later calls
+    /// reuse the delegate.
     /// </summary>
     class LambdaValueConverter : IValueConverter
     {
@@ -21,7 +22,7 @@ namespace AvalonLambdas
             if (parser == null)
             {
                 parser = new LambdaParser(Expression, true);
-                parser.Params = new LambdaParameter[] { new LambdaParameter { ParamType = targetType, ParamName = "param" } };
+                parser.Params = new LambdaParameter[] { new LambdaParameter { ParamType = value == null || targetType == typeof(string) ? targetType : value.GetType(), ParamName = "param" } };
                 func = parser.ParseExpression().Compile();
             }
 

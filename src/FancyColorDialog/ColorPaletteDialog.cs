@@ -345,6 +345,9 @@ namespace FancyColorDialog
 			g.DrawLine(colorPen1, topLeftCorner, bottomLeftCorner);
 			g.DrawLine(colorPen2, topRightCorner, bottomRightCorner);
 			g.DrawLine(colorPen2, bottomLeftCorner, bottomRightCorner);
+			colorPen1.Dispose();
+			colorPen2.Dispose();
+			g.Dispose();
 		}
 		
 		/// <summary>

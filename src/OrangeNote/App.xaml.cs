@@ -373,15 +373,22 @@ namespace OrangeNote
           StackFrame sourceFrame = null;
           int c2;
           // Picks the first frame that has source file info; if none has any, the last frame is
-          // used. An empty frame array leaves sourceFrame null.
-          for (c2 = 0; c2 < frames.Length; c2++) {
+          // used. With no frames (an exception that was never thrown) the frame info is empty.
+          for (c2 = 0; frames != null && c2 < frames.Length; c2++) {
             sourceFrame = frames[c2];
             if (!string.IsNullOrEmpty(sourceFrame.GetFileName())) break;
           }
-          var frameInfo = String.Format("{0} in {1}:line {2}", sourceFrame.GetMethod().ToString(), sourceFrame.GetFileName(), sourceFrame.GetFileLineNumber());
+          var frameInfo = sourceFrame == null ? "" : String.Format("{0} in {1}:line {2}", sourceFrame.GetMethod().ToString(), sourceFrame.GetFileName(), sourceFrame.GetFileLineNumber());
 
-          c.LogException2("OrangeNote", Version.ToString(), i.GetType().ToString(), i.Message, frameInfo, i.ToString());
-          c.Close();
+          // A report that can't be sent (offline, service down) must not stop the restart or exit
+          // chosen below.
+          try {
+            c.LogException2("OrangeNote", Version.ToString(), i.GetType().ToString(), i.Message, frameInfo, i.ToString());
+            c.Close();
+          }
+          catch {
+            c.Abort();
+          }
         }
 
 

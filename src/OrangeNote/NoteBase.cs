@@ -180,7 +180,7 @@ namespace OrangeNote {
                         App.Screen.autoSaveTimer.Stop();
                         this.CloseIndex(true);
 
-                        // Directory.Move needs a destination that does not exist yet. The
+                        // The move is made into a destination that does not exist yet. The
                         // non-recursive Delete only succeeds when the folder is empty, so a folder
                         // that still holds files is never removed here.
                         if (moveIndex) {
@@ -201,8 +201,8 @@ namespace OrangeNote {
                             Trace.WriteLine("Moving index...");
                             // DataDirectory still returns the old path here because the registry
                             // has not been updated yet. The move must therefore come before the
-                            // registry write.
-                            System.IO.Directory.Move(this.DataDirectory, value);
+                            // registry write. MoveDirectory also moves to another drive, by copying.
+                            Microsoft.VisualBasic.FileIO.FileSystem.MoveDirectory(this.DataDirectory, value);
                             Trace.WriteLine("Done.");
                         }
 
@@ -535,6 +535,11 @@ namespace OrangeNote {
                     Trace.WriteLine("Unable to save note index " + DateTime.Now);
                 } catch {
                     // most problems with deleting can be solved with an index file reset.
+                    // The optimize needs the write lock, so this modifier is closed first.
+                    try {
+                        if (indexer != null) indexer.Close();
+                    } catch { }
+                    indexer = null;
                     this.OptimizeIndex();
                 } finally {
                     try {
@@ -673,14 +678,17 @@ namespace OrangeNote {
 
                 IndexModifier outIndexer = new IndexModifier(this.Directory, analyzer, false);
 
-                outIndexer.DeleteDocuments(new Term("id", note.Id.ToString()));
+                // Closed even when the delete fails, so the write lock is not left held.
+                try {
+                    outIndexer.DeleteDocuments(new Term("id", note.Id.ToString()));
 
-                outIndexer.Flush();
+                    outIndexer.Flush();
 
-                // The count is read after Flush so that it reflects the deletion.
-                this.NoteCount = outIndexer.DocCount();
-
-                outIndexer.Close();
+                    // The count is read after Flush so that it reflects the deletion.
+                    this.NoteCount = outIndexer.DocCount();
+                } finally {
+                    outIndexer.Close();
+                }
                 this.UpdateIndexMetrics();
 
                 if (App.Screen.ConsoleLoaded) {

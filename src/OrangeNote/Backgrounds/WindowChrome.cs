@@ -65,9 +65,15 @@ namespace OrangeNote.Backgrounds {
       contentBorder.Background.Freeze();
       outerBorder.BorderBrush.Freeze();
 
-      // Subscribes to the static settings object, which keeps every chrome alive for as long as
-      // the settings live.
-      Properties.Settings.Default.PropertyChanged += new PropertyChangedEventHandler(Default_PropertyChanged);
+      // Subscribes to the static settings object only while loaded, so a closed window's chrome
+      // is not kept alive by it; a reload first catches up with DisableEffects.
+      Loaded += delegate {
+        Default_PropertyChanged(this, new PropertyChangedEventArgs("DisableEffects"));
+        Properties.Settings.Default.PropertyChanged += new PropertyChangedEventHandler(Default_PropertyChanged);
+      };
+      Unloaded += delegate {
+        Properties.Settings.Default.PropertyChanged -= new PropertyChangedEventHandler(Default_PropertyChanged);
+      };
     }
 
     /// <summary>

@@ -251,6 +251,10 @@ namespace OrangeNote.Classes
                     // worker thread will pick this up when it's finished
                     if (this._searchInProgress)
                         return;
+
+                    // Claimed under the lock, so a second Refresh before the new worker runs starts
+                    // no second thread.
+                    this.SearchInProgress = true;
                 }
 
                 // fire off the worker thread!
@@ -275,10 +279,21 @@ namespace OrangeNote.Classes
                         // nothing left to do, publish the results and finish
                         if (this.disposed || !this.refreshPending)
                         {
-                            Dispatcher dispatcher = Dispatcher.CurrentDispatcher;
-                            dispatcher.Invoke((Action)delegate()
+                            // A searcher fetched after Dispose closed the last one is closed here.
+                            if (this.disposed && searcher != null)
                             {
-                                this.SearchInProgress = false;
+                                searcher.Close();
+                                searcher = null;
+                                hits = null;
+                            }
+
+                            // Cleared under the lock, so the next Refresh starts a new worker; the
+                            // change and the hits are raised on the application's dispatcher.
+                            this._searchInProgress = false;
+                            Dispatcher dispatcher = Application.Current.Dispatcher;
+                            dispatcher.BeginInvoke((Action)delegate()
+                            {
+                                this.Changed("SearchInProgress");
                                 this.Hits = hits;
                             });
                             return;
@@ -361,6 +376,8 @@ namespace OrangeNote.Classes
                     {
                         searcher.Close();
                         searcher = null;
+                        // the hits belonged to that searcher
+                        hits = null;
                     }
 
                     // fetch hits
@@ -372,6 +389,15 @@ namespace OrangeNote.Classes
             catch (Exception e)
             {
                 Trace.WriteLine(e.ToString());
+
+                // A failed pass must not leave the search in progress, or no Refresh would start
+                // another worker.
+                lock (syncLock)
+                    this._searchInProgress = false;
+                Application.Current.Dispatcher.BeginInvoke((Action)delegate()
+                {
+                    this.Changed("SearchInProgress");
+                });
             }
         }
 

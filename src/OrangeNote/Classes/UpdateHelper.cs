@@ -223,8 +223,8 @@ namespace OrangeNote.Classes
             {
                 var arg = e.Argument as CheckForUpdatesArguments;
                 WebClient client = new WebClient();
-                XDocument doc = XDocument.Load(@"http://orangenote.updates.example/versions.xml");
-                bool isSecure = VerifySignature(doc.ToString());
+                XDocument doc = XDocument.Load(@"https://orangenote.updates.example/versions.xml", LoadOptions.PreserveWhitespace);
+                bool isSecure = VerifySignature(doc.ToString(SaveOptions.DisableFormatting));
                 bool debugMode = OrangeNote.Properties.Settings.Default.DebugMode;
                 bool betaMode = OrangeNote.Properties.Settings.Default.IncludeBetaUpdates;
                 var versions = from target in doc.Descendants("Version")
@@ -235,11 +235,11 @@ namespace OrangeNote.Classes
                 Version = new Version(latest.Attribute("Number").Value);
                 Url = latest.Attribute("Url").Value;
                 try { Title = latest.Attribute("Title").Value; }
-                catch { }
+                catch { Title = null; }
                 try { Description = latest.Attribute("Description").Value; }
-                catch { }
+                catch { Description = null; }
                 try { Date = DateTime.Parse(latest.Attribute("Date").Value, System.Globalization.CultureInfo.InvariantCulture); }
-                catch { }
+                catch { Date = null; }
                 installerPath = TempPath + Version.ToString() + @"\" + Path.GetFileName(Url);
                 args = latest.Attribute("Args") != null ? latest.Attribute("Args").Value : "";
                 if (arg.force || (Version > App.Version && !(arg.auto && Version.ToString() == OrangeNote.Properties.Settings.Default.IgnoreVersion)))
@@ -263,6 +263,15 @@ namespace OrangeNote.Classes
                 else
                     Status = UpdateStatus.NoUpdate;
             };
+            // A check that failed, or an unverified update that was declined, leaves no status but
+            // Checking, which would block every later check.
+            worker.RunWorkerCompleted += (sender, e) =>
+            {
+                if (e.Error != null)
+                    Trace.WriteLine("Unable to check for updates: " + e.Error.Message);
+                if (Status == UpdateStatus.Checking)
+                    Status = UpdateStatus.Unchecked;
+            };
             PropertyChanged += new PropertyChangedEventHandler(UpdateHelper_PropertyChanged);
             if (Directory.Exists(TempPath + App.Version + @"\"))
                 Directory.Delete(TempPath + App.Version + @"\", true);
@@ -283,6 +292,8 @@ namespace OrangeNote.Classes
                         timer.Start();
                         CheckForUpdates(true, false);
                     }
+                    else
+                        timer.Stop();
                     break;
                 case "UpdateAvailable":
                     if (UpdateAvailable && !DownloadComplete && UpdateMode >= UpdateMode.DownloadAutomatically)
@@ -316,7 +327,7 @@ namespace OrangeNote.Classes
 
         private void CheckForUpdates(bool auto, bool force)
         {
-            if (Status != UpdateStatus.Checking)
+            if (Status != UpdateStatus.Checking && !worker.IsBusy)
             {
                 try
                 {
@@ -335,7 +346,7 @@ namespace OrangeNote.Classes
             DownloadInProgress = true;
             Status = UpdateStatus.DownloadInProgress;
             downloader = new WebClient();
-            downloader.DownloadProgressChanged += (sender, e) => { DownloadProgress = (double)e.BytesReceived / (double)e.TotalBytesToReceive; };
+            downloader.DownloadProgressChanged += (sender, e) => { DownloadProgress = e.TotalBytesToReceive > 0 ? (double)e.BytesReceived / (double)e.TotalBytesToReceive : 0; };
             downloader.DownloadFileCompleted += (sender, e) =>
             {
                 if (!e.Cancelled && e.Error == null)
@@ -445,9 +456,29 @@ namespace OrangeNote.Classes
                 App.Current.Shutdown(true);
         }
 
+        /// <summary>
+        /// True only when the list holds exactly one XML signature and it checks against
+        /// App.PublicKey.
+        /// </summary>
         private bool VerifySignature(string xml)
         {
-            return true;
+            try
+            {
+                var signed = new System.Xml.XmlDocument() { PreserveWhitespace = true };
+                signed.LoadXml(xml);
+                var nodes = signed.GetElementsByTagName("Signature");
+                if (nodes.Count != 1)
+                    return false;
+                var key = new System.Security.Cryptography.RSACryptoServiceProvider();
+                key.FromXmlString(App.PublicKey);
+                var signedXml = new System.Security.Cryptography.Xml.SignedXml(signed);
+                signedXml.LoadXml((System.Xml.XmlElement)nodes[0]);
+                return signedXml.CheckSignature(key);
+            }
+            catch
+            {
+                return false;
+            }
         }
 
         #endregion

@@ -385,12 +385,15 @@ namespace OrangeNote.Controls
     {
       var window = this.FindParent<Window>();
 
-      // Rounds the window's position and size to whole numbers because the screen lookup works in
-      // integer pixels.
-      var windowRect = new System.Drawing.Rectangle((int)window.Left, (int)window.Top, (int)window.ActualWidth, (int)window.ActualHeight);
-      var maximumRect = RespectWorkingArea ?
+      // Screen areas are in device pixels, window positions in device-independent units. The
+      // window's rect is rounded to whole pixels because the screen lookup works in integer pixels.
+      var toDevice = hwndSource.CompositionTarget.TransformToDevice;
+      var fromDevice = hwndSource.CompositionTarget.TransformFromDevice;
+      var windowRect = new System.Drawing.Rectangle((int)(window.Left * toDevice.M11), (int)(window.Top * toDevice.M22), (int)(window.ActualWidth * toDevice.M11), (int)(window.ActualHeight * toDevice.M22));
+      var area = RespectWorkingArea ?
         System.Windows.Forms.Screen.GetWorkingArea(windowRect) :
         windowRect;
+      var maximumRect = new Rect(area.Left * fromDevice.M11, area.Top * fromDevice.M22, area.Width * fromDevice.M11, area.Height * fromDevice.M22);
 
       //Moving left edges
       if (direction == ResizeDirection.Left || direction == ResizeDirection.TopLeft || direction == ResizeDirection.BottomLeft)

@@ -75,6 +75,11 @@ namespace OrangeNote.Controls
 			{
 				autoCount--;
 			};
+			// Unloading undoes the load, so a second Loaded brings the count back to 0, not below.
+			this.Unloaded += delegate
+			{
+				autoCount++;
+			};
 			// Right-click anywhere on the control toggles Auto.
 			this.MouseRightButtonDown += delegate
 			{

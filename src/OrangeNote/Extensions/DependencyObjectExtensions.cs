@@ -11,7 +11,7 @@ namespace OrangeNote.Extensions
 		/// </summary>
 		public static T FindParent<T>(this DependencyObject item) where T : DependencyObject
 		{
-			DependencyObject parent = VisualTreeHelper.GetParent(item);
+			DependencyObject parent = item;
 
 			do
 			{

@@ -176,19 +176,22 @@ namespace OrangeNote.Synchronization
 						{
 							lockData = new StreamReader(s).ReadToEnd();
 						}
-						// Written with ToString and read with Parse, so both sides must share a
-						// culture. A lock stamped 10:00 UTC is stale from just after 11:00.
-						if (DateTime.UtcNow - DateTime.Parse(lockData) > TimeSpan.FromHours(1))
+						// Written and read in the invariant culture, so clients of any culture agree.
+						// A lock stamped 10:00 UTC is stale from just after 11:00.
+						if (DateTime.UtcNow - DateTime.Parse(lockData, System.Globalization.CultureInfo.InvariantCulture) > TimeSpan.FromHours(1))
 							ReleaseLock();
 						else
 							return false;
 					}
+					else
+						return false;
 				}
 			}
-			catch { }
+			// A lock that can't be read may still be live, so it is not taken over.
+			catch { return false; }
 
 			Response response2;
-			using (MemoryStream memory = new MemoryStream(Encoding.UTF8.GetBytes(DateTime.UtcNow.ToString())))
+			using (MemoryStream memory = new MemoryStream(Encoding.UTF8.GetBytes(DateTime.UtcNow.ToString(System.Globalization.CultureInfo.InvariantCulture))))
 			{
 				response2 = conn.PutFile(DataDir.FolderID, randNum.ToString() + ".lock", memory);
 			}
@@ -210,6 +213,7 @@ namespace OrangeNote.Synchronization
 		{
 			if (!InitConnection()) return false;
 			var file = conn.FindFile(DataDir, "lock");
+			if (file == null) return false;
 			var response = conn.DeleteFile(file.FileID);
 			return response.Success;
 		}
@@ -257,7 +261,8 @@ namespace OrangeNote.Synchronization
 			Folder syncFolder = conn.CreateAndGetFolder(myDocsFolder, "OrangeNote Sync Data");
 			conn.TagFolder(syncFolder.FolderID, "OrangeNote");
 
-			conn.PutFile(syncFolder.FolderID, "About This Folder.txt", Application.GetResourceStream(new Uri("/Resources/Text/AboutSyncFolder.txt", UriKind.Relative)).Stream);
+			using (Stream about = Application.GetResourceStream(new Uri("/Resources/Text/AboutSyncFolder.txt", UriKind.Relative)).Stream)
+				conn.PutFile(syncFolder.FolderID, "About This Folder.txt", about);
 			return syncFolder;
 		}
 
@@ -346,13 +351,15 @@ namespace OrangeNote.Synchronization
 		}
 		public static Folder GetFolderFromPath(this CalvoLinConnection conn, Folder folder, string path)
 		{
-			// Both slash kinds split the path. "a/b" walks root, then child "a", then child "b".
-			string[] pathSegments = path.Split(new char[] { '/', '\\' });
+			// Both slash kinds split the path and empty segments are skipped. "a/b" walks root, then
+			// child "a", then child "b"; a missing folder on the way gives null.
+			string[] pathSegments = path.Split(new char[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
 			Folder current = folder ?? conn.GetRootFolder().ResponseObject;
 
 			foreach (string seg in pathSegments)
 			{
 				current = conn.FindFolder(current, seg);
+				if (current == null) break;
 			}
 
 			return current;

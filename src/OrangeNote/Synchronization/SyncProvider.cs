@@ -6,6 +6,7 @@ using System.Windows.Threading;
 using System.IO;
 using Lucene.Net.Documents;
 using ICSharpCode.SharpZipLib;
+using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 
 using Path = System.IO.Path;
@@ -47,7 +48,7 @@ namespace OrangeNote.Synchronization
 		/// With randomNum 1234 they are TempPath + "Sync1234.zip" and TempPath + "Sync1234\".
 		/// TempPath is joined with no separator added, so it must end with one.
 		/// </summary>
-		int randomNum = new Random().Next();
+		int randomNum = new Random(Guid.NewGuid().GetHashCode()).Next();
 		Random random = new Random();
 		DispatcherTimer randomTimer = new DispatcherTimer(DispatcherPriority.Background);
 
@@ -252,11 +253,11 @@ namespace OrangeNote.Synchronization
 		#region Helpers
 		protected void Zip(string fromPath, string toPath)
 		{
-			// Any failure is swallowed. The caller gets no signal, and a partly written archive
-			// may remain.
+			// A failure reaches the caller, and the archive is closed either way.
+			ZipFile sync = null;
 			try
 			{
-				ZipFile sync = ZipFile.Create(toPath);
+				sync = ZipFile.Create(toPath);
 				sync.BeginUpdate();
 				foreach (string file in Directory.GetFiles(fromPath))
 				{
@@ -268,14 +269,19 @@ namespace OrangeNote.Synchronization
 				sync.CommitUpdate();
 				sync.Close();
 			}
-			catch (Exception) { }
+			finally
+			{
+				if (sync != null) sync.Close();
+			}
 		}
 
 		protected void Unzip(string fromPath, string toPath)
 		{
+			// A failure reaches the caller, and the archive is closed either way.
+			ZipFile sync = null;
 			try
 			{
-				ZipFile sync = new ZipFile(fromPath);
+				sync = new ZipFile(fromPath);
 				foreach (ZipEntry file in sync)
 				{
 					if (file.IsFile)
@@ -288,12 +294,11 @@ namespace OrangeNote.Synchronization
 
 						using (FileStream output = new FileStream(target, FileMode.Create, FileAccess.Write))
 						{
-							// Each entry is buffered whole in memory, and its size is cast to
-							// Int32.
+							// Each entry is buffered whole in memory and read to its full size.
 							byte[] data = new byte[file.Size];
 							using (Stream s = sync.GetInputStream(file.ZipFileIndex))
 							{
-								s.Read(data, 0, (Int32)file.Size);
+								StreamUtils.ReadFully(s, data);
 								s.Close();
 							}
 							output.Write(data, 0, data.Length);
@@ -302,7 +307,10 @@ namespace OrangeNote.Synchronization
 					}
 				}
 			}
-			catch (Exception) { }
+			finally
+			{
+				if (sync != null) sync.Close();
+			}
 		}
 
 		private static bool IsInsideFolder(string folder, string path)

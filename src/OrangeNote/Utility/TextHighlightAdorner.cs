@@ -298,15 +298,16 @@ namespace OrangeNote.Utility
                         // finished in the next run with a separate rect starting at x = 0.
                         for (j = i; j < glyphLength && remainChars > 0; j++)
                         {
-                            rectWidth += glyph.glyphRun.AdvanceWidths[j];
+                            rectWidth += AdvanceWidth(glyph.glyphRun, j);
                             remainChars--;
                             if (remainChars == 0) offset++;
                         }
 
                         // Height is the smaller of the run's bounds and cap height times em size,
                         // e.g. 0.7 * 16 = 11.2.
+                        // Built in the run's own units and turned into screen pixels once whole.
                         Rect rect = new Rect(
-                            glyph.visual.PointToScreen(new Point(width, 0)),
+                            new Point(width, 0),
                             new Size(
                                 rectWidth,
                                 Math.Min(glyph.bounds.Height, glyph.glyphRun.GlyphTypeface.CapsHeight * glyph.glyphRun.FontRenderingEmSize))
@@ -328,7 +329,7 @@ namespace OrangeNote.Utility
                         rect.Width += (inflation.Left + inflation.Right);
                         rect.Height += (inflation.Top + inflation.Bottom);
 
-                        highlightRects.Add(rect);
+                        highlightRects.Add(new Rect(glyph.visual.PointToScreen(rect.TopLeft), glyph.visual.PointToScreen(rect.BottomRight)));
 
                         if (offset == offsets.Count)
                             break;
@@ -338,7 +339,7 @@ namespace OrangeNote.Utility
                     if (remainChars > 0)
                         break;
 
-                    width += glyph.glyphRun.AdvanceWidths[i];
+                    width += AdvanceWidth(glyph.glyphRun, i);
                 }
 
                 // All matches are placed, so later runs are not examined.
@@ -349,6 +350,27 @@ namespace OrangeNote.Utility
             }
 
             return highlightRects;
+        }
+
+        /// <summary>
+        /// The advance of the glyphs of the cluster that starts at this character. A character
+        /// inside a cluster (a ligature or a surrogate pair) adds nothing.
+        /// </summary>
+        private static double AdvanceWidth(GlyphRun run, int charIndex)
+        {
+            IList<ushort> map = run.ClusterMap;
+            if (map == null)
+                return run.AdvanceWidths[charIndex];
+            if (charIndex > 0 && map[charIndex] == map[charIndex - 1])
+                return 0;
+            int next = charIndex + 1;
+            while (next < map.Count && map[next] == map[charIndex])
+                next++;
+            int glyphEnd = next < map.Count ? map[next] : run.AdvanceWidths.Count;
+            double width = 0;
+            for (int g = map[charIndex]; g < glyphEnd; g++)
+                width += run.AdvanceWidths[g];
+            return width;
         }
 
         #endregion

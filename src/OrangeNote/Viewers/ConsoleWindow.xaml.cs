@@ -68,7 +68,7 @@ namespace OrangeNote.Viewers
 
         private void search_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // Hits arrive on the search's worker thread.
+            // Shown once the other handlers of the change have run.
             if (e.PropertyName == "Hits")
                 Dispatcher.BeginInvoke(new Action(ShowResults));
         }

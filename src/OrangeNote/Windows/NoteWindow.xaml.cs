@@ -225,10 +225,7 @@ namespace OrangeNote.Windows
                     }
                 };
 
-            Target.Deleting += (param0, param1) =>
-                {
-                    Close();
-                };
+            Target.Deleting += Target_Deleting;
 
 
             // The glass frame needs a non-layered window, so transparency is switched off before
@@ -314,6 +311,11 @@ namespace OrangeNote.Windows
         void Tags_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             RebuildTags();
+        }
+
+        void Target_Deleting(object sender, EventArgs e)
+        {
+            Close();
         }
 
         public void RebuildTags()
@@ -417,6 +419,9 @@ namespace OrangeNote.Windows
 
         protected override void OnClosed(EventArgs e)
         {
+            // The note outlives its window, so the window leaves the note's events.
+            Target.Tags.CollectionChanged -= Tags_CollectionChanged;
+            Target.Deleting -= Target_Deleting;
             App.Screen.openNoteIndex.Remove(Target.Id);
             // When the last open note closes, the screen is marked inactive.
             if (App.Screen.openNoteIndex.Count == 0) App.Screen.Active = false;
