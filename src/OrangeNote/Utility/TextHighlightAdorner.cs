@@ -303,9 +303,9 @@ namespace OrangeNote.Utility
                             if (remainChars == 0) offset++;
                         }
 
+                        // Built in the run's own units and turned into screen pixels once whole.
                         // Height is the smaller of the run's bounds and cap height times em size,
                         // e.g. 0.7 * 16 = 11.2.
-                        // Built in the run's own units and turned into screen pixels once whole.
                         Rect rect = new Rect(
                             new Point(width, 0),
                             new Size(
