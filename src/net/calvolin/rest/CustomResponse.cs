@@ -16,13 +16,13 @@ namespace net.calvolin.rest {
 
       try {
         StreamReader streamReader = new StreamReader(response.GetResponseStream());
-        string val = streamReader.ReadToEnd();
+        string body = streamReader.ReadToEnd();
         XmlSerializer ser = new XmlSerializer(typeof(T));
 
         // An empty body leaves ResponseObject at default(T) while _success stays true, so callers
         // cannot tell an empty reply from a missing one.
-        if (_success && !string.IsNullOrEmpty(val)) {
-          _responseObject = (T)ser.Deserialize(new StringReader(val));
+        if (_success && !string.IsNullOrEmpty(body)) {
+          _responseObject = (T)ser.Deserialize(new StringReader(body));
         }
       } catch (Exception e) {
         // Read or XML errors are reported through _success and _statusDescription instead of being

@@ -22,7 +22,7 @@ namespace net.calvolin.rest
 
 		/// <summary>
 		/// 
-		///  Gets the folders as an array of <see cref="Folder"/>.
+		///  Gets the folders as a list of <see cref="Folder"/>.
 		/// 
 		/// </summary>
 		[System.Xml.Serialization.XmlElement("Folder")]
