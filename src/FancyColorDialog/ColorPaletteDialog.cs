@@ -12,7 +12,7 @@ namespace FancyColorDialog
 	public class ColorPaletteDialog : System.Windows.Forms.Form
 	{
 		#region	[Private data stuff]
-		private Panel[] panel;
+		private Panel[] panels;
 		private NamedColor[] colors;
 		private NamedColor[] greys;
 		private string[] colorName;
@@ -31,9 +31,9 @@ namespace FancyColorDialog
 			//
 			// Initialize the color items.
 			//
-			panel = new Panel[40];
+			panels = new Panel[40];
 			// Must hold exactly 35 entries. BuildPalette reads them as 7 groups of 5, and
-			// panel[0..34] receives them.
+			// panels[0..34] receives them.
 			colors = new NamedColor[35] { 
 				new NamedColor { color = Color.FromArgb(251, 184, 41), name = "Juicy Orange" },
 				new NamedColor { color = Color.FromArgb(100, 149, 237), name = "Cornflower" },
@@ -70,7 +70,7 @@ namespace FancyColorDialog
 				new NamedColor { color = Color.FromArgb(77, 25, 63), name = "Grape" },
 				new NamedColor { color = Color.FromArgb(153, 51, 102), name = "Plum" },
 				new NamedColor { color = Color.FromArgb(204, 153, 255), name = "Sweet Tart" } };
-			// Must hold exactly 5 entries, which become panel[35..39], the last column.
+			// Must hold exactly 5 entries, which become panels[35..39], the last column.
 			greys = new NamedColor[5] { 
 				new NamedColor { color = Color.FromArgb(51, 51, 51), name = "Dark Grey" },
 				new NamedColor { color = Color.FromArgb(128, 128, 128), name = "Medium Grey" },
@@ -182,14 +182,14 @@ namespace FancyColorDialog
 				{
 					// Panels must be created in this order, because CreatePanel advances the
 					// shared x/y cursor down a column and then wraps to the next column.
-					panel[i * 5 + j] = CreatePanel(sortedSeries[j], toolTip, border, ref x, ref y);
+					panels[i * 5 + j] = CreatePanel(sortedSeries[j], toolTip, border, ref x, ref y);
 				}
 			}
 			for (int j = 0; j < 5; j++)
 			{
 				// Greys keep their listed order, which already runs from dark to light. They fill
 				// the eighth column.
-				panel[35 + j] = CreatePanel(greys[j], toolTip, border, ref x, ref y);
+				panels[colors.Length + j] = CreatePanel(greys[j], toolTip, border, ref x, ref y);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace FancyColorDialog
 			toolTip.SetToolTip(thePanel, color.name);
 			this.Controls.Add(thePanel);
 			//
-			// Resize the selection panel
+			// Move the cursor to the next slot
 			//
 			if (y < (4 * (height + slot)))
 			{
@@ -220,7 +220,7 @@ namespace FancyColorDialog
 				y = border;
 				x = x + width + slot;
 			}
-			// set the ceil color from the palette
+			// set the cell color from the palette
 			thePanel.BackColor = color.color;
 			// set events
 			thePanel.MouseEnter += new System.EventHandler(this.OnMouseEnterPanel);
@@ -317,19 +317,19 @@ namespace FancyColorDialog
 			Panel panelObj = (Panel)sender;
 			Graphics g = panelObj.CreateGraphics();
 
-			Pen colorPen1, colorPen2;
+			Pen topLeftPen, bottomRightPen;
 			if (state == 1)
 			{
-				colorPen1 = new Pen (SystemColors.ControlLightLight);
-				colorPen2 = new Pen (SystemColors.ControlDarkDark);
+				topLeftPen = new Pen (SystemColors.ControlLightLight);
+				bottomRightPen = new Pen (SystemColors.ControlDarkDark);
 			} else if (state == 2)
 			{
-				colorPen1 = new Pen (SystemColors.ControlDarkDark);
-				colorPen2 = new Pen (SystemColors.ControlLightLight);
+				topLeftPen = new Pen (SystemColors.ControlDarkDark);
+				bottomRightPen = new Pen (SystemColors.ControlLightLight);
 			} else
 			{
-				colorPen1 = new Pen (SystemColors.ControlDark);
-				colorPen2 = new Pen (SystemColors.ControlDark);
+				topLeftPen = new Pen (SystemColors.ControlDark);
+				bottomRightPen = new Pen (SystemColors.ControlDark);
 			}
      
 			System.Drawing.Rectangle rectangle = panelObj.ClientRectangle;
@@ -341,12 +341,12 @@ namespace FancyColorDialog
 			System.Drawing.Point bottomLeftCorner = new Point(rectangle.Left, rectangle.Bottom - 1);
 			System.Drawing.Point bottomRightCorner = new Point(rectangle.Right - 1, rectangle.Bottom - 1);
      
-			g.DrawLine(colorPen1, topLeftCorner, topRightCorner);
-			g.DrawLine(colorPen1, topLeftCorner, bottomLeftCorner);
-			g.DrawLine(colorPen2, topRightCorner, bottomRightCorner);
-			g.DrawLine(colorPen2, bottomLeftCorner, bottomRightCorner);
-			colorPen1.Dispose();
-			colorPen2.Dispose();
+			g.DrawLine(topLeftPen, topLeftCorner, topRightCorner);
+			g.DrawLine(topLeftPen, topLeftCorner, bottomLeftCorner);
+			g.DrawLine(bottomRightPen, topRightCorner, bottomRightCorner);
+			g.DrawLine(bottomRightPen, bottomLeftCorner, bottomRightCorner);
+			topLeftPen.Dispose();
+			bottomRightPen.Dispose();
 			g.Dispose();
 		}
 		
