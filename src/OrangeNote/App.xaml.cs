@@ -136,7 +136,6 @@ namespace OrangeNote
     {
       get
       {
-        bool formIsActive = false;
         // An open WPF window or WinForms form that has focus counts as active even when the
         // Activated and Deactivated events say otherwise.
         foreach (System.Windows.Window w in Windows)
@@ -144,12 +143,9 @@ namespace OrangeNote
           if (w.IsActive) return true;
         }
 
-        if (!formIsActive)
+        foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
         {
-          foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
-          {
-            if (f.ContainsFocus) return true;
-          }
+          if (f.ContainsFocus) return true;
         }
 
         return _isActive;
@@ -360,22 +356,22 @@ namespace OrangeNote
 
         if (OrangeNote.Properties.Settings.Default.SubmitCrashReport) {
 
-          var c = CreateWebServiceInstance();
+          var client = CreateWebServiceInstance();
 
           // Reports the innermost exception, because it usually holds the real cause.
-          var i = ex;
-          while (i.InnerException != null) {
-            i = i.InnerException;
+          var innermost = ex;
+          while (innermost.InnerException != null) {
+            innermost = innermost.InnerException;
           }
 
-          var trace = new StackTrace(i, true);
+          var trace = new StackTrace(innermost, true);
           var frames = trace.GetFrames();
           StackFrame sourceFrame = null;
-          int c2;
+          int frameIndex;
           // Picks the first frame that has source file info; if none has any, the last frame is
           // used. With no frames (an exception that was never thrown) the frame info is empty.
-          for (c2 = 0; frames != null && c2 < frames.Length; c2++) {
-            sourceFrame = frames[c2];
+          for (frameIndex = 0; frames != null && frameIndex < frames.Length; frameIndex++) {
+            sourceFrame = frames[frameIndex];
             if (!string.IsNullOrEmpty(sourceFrame.GetFileName())) break;
           }
           var frameInfo = sourceFrame == null ? "" : String.Format("{0} in {1}:line {2}", sourceFrame.GetMethod().ToString(), sourceFrame.GetFileName(), sourceFrame.GetFileLineNumber());
@@ -383,11 +379,11 @@ namespace OrangeNote
           // A report that can't be sent (offline, service down) must not stop the restart or exit
           // chosen below.
           try {
-            c.LogException2("OrangeNote", Version.ToString(), i.GetType().ToString(), i.Message, frameInfo, i.ToString());
-            c.Close();
+            client.LogException2("OrangeNote", Version.ToString(), innermost.GetType().ToString(), innermost.Message, frameInfo, innermost.ToString());
+            client.Close();
           }
           catch {
-            c.Abort();
+            client.Abort();
           }
         }
 
@@ -484,19 +480,19 @@ namespace OrangeNote
       // The ids and pinned flags are stored at the same index in two lists, and restore depends on
       // that pairing.
       ArrayList ids = new ArrayList(Screen.NumOpenNotes);
-      ArrayList pinnd = new ArrayList(Screen.NumOpenNotes);
+      ArrayList pinned = new ArrayList(Screen.NumOpenNotes);
 
       foreach (Note n in Screen.openNoteIndex.Values) {
         n.Window.Hide();
         ids.Add(n.Id);
-        pinnd.Add(n.Pinned);
+        pinned.Add(n.Pinned);
       }
 
       Screen.ActiveClipboard = null;
       Screen.SaveAll();
 
       OrangeNote.Properties.Settings.Default.OpenNotes = ids;
-      OrangeNote.Properties.Settings.Default.OpenNotes_Pinned = pinnd;
+      OrangeNote.Properties.Settings.Default.OpenNotes_Pinned = pinned;
 
       if (!immediately) {
         // Optimizes the index when asked to, or when the last run was 7 or more days ago; an empty
