@@ -139,8 +139,8 @@ namespace OrangeNote {
                                         method = MoveIndexMethod.Switch;
                                         break;
                                     case MessageBoxResult.No:
-                                        var result2 = MessageBox.Show("Do you want to overwrite the selected index with the current index? Select ‘No’ to merge the two indexes into the selected location.", "Move Index", MessageBoxButton.YesNoCancel, MessageBoxImage.Warning);
-                                        switch (result2) {
+                                        var overwriteResult = MessageBox.Show("Do you want to overwrite the selected index with the current index? Select ‘No’ to merge the two indexes into the selected location.", "Move Index", MessageBoxButton.YesNoCancel, MessageBoxImage.Warning);
+                                        switch (overwriteResult) {
                                             case MessageBoxResult.Yes:
                                                 method = MoveIndexMethod.Overwrite;
                                                 break;
@@ -311,16 +311,16 @@ namespace OrangeNote {
             // A new, empty index is created first so that SeedIndex can save help notes into it on
             // first run.
             if (!IndexReader.IndexExists(Directory)) {
-                var IndexWriter = new Lucene.Net.Index.IndexWriter(this.Directory, analyzer, true);
-                IndexWriter.Close();
+                var writer = new Lucene.Net.Index.IndexWriter(this.Directory, analyzer, true);
+                writer.Close();
                 SeedIndex();
             }
 
             // DocCount here gives the initial note count shown before any save.
-            var outIndexer = new Lucene.Net.Index.IndexModifier(this.Directory, analyzer, false);
-            this.NoteCount = outIndexer.DocCount();
+            var modifier = new Lucene.Net.Index.IndexModifier(this.Directory, analyzer, false);
+            this.NoteCount = modifier.DocCount();
 
-            outIndexer.Close();
+            modifier.Close();
 
             UpdateIndexMetrics();
 
@@ -351,7 +351,7 @@ namespace OrangeNote {
             doc.Load(helpFileInfo.Stream);
 
             foreach (var node in doc.SelectNodes("Notes/Note").OfType<System.Xml.XmlNode>()) {
-                var note = Note.FromXmlNode(NoteType.HelpNote, node);
+                Note.FromXmlNode(NoteType.HelpNote, node);
             }
 
             // Seeding ends with a full save of everything open on screen.
@@ -430,8 +430,7 @@ namespace OrangeNote {
         /// </summary>
         public Hits GetSearchHits(Query query, Filter filter, Sort sort, out IndexSearcher searcher) {
             searcher = new IndexSearcher(this.Directory);
-            Hits hits = searcher.Search(query, filter, sort);
-            return hits;
+            return searcher.Search(query, filter, sort);
         }
 
         public Note GetNoteFromBody(string body) {
@@ -630,8 +629,6 @@ namespace OrangeNote {
             }
 
             try {
-                var c = note.Color;
-
                 // Stored only when the color differs from the default setting. If the setting
                 // cannot be parsed, the field is simply left out.
                 if (note.Color        != (Color) new ColorConverter().ConvertFrom(Properties.Settings.Default.NoteColor)) {
@@ -641,8 +638,6 @@ namespace OrangeNote {
             }
 
             try {
-                var t = note.TextColor;
-
                 if (note.TextColor    != (Color)new ColorConverter().ConvertFrom(Properties.Settings.Default.TextColor)) {
                     doc.Add(new Field("text.color"     , note.TextColor     .ToString(), Field.Store.YES, Field.Index.NO));
                 }
@@ -676,18 +671,18 @@ namespace OrangeNote {
                 // even if the delete throws.
                 App.Screen.trayIcon.Icon = IconLibrary.appSaveIcon;
 
-                IndexModifier outIndexer = new IndexModifier(this.Directory, analyzer, false);
+                IndexModifier modifier = new IndexModifier(this.Directory, analyzer, false);
 
                 // Closed even when the delete fails, so the write lock is not left held.
                 try {
-                    outIndexer.DeleteDocuments(new Term("id", note.Id.ToString()));
+                    modifier.DeleteDocuments(new Term("id", note.Id.ToString()));
 
-                    outIndexer.Flush();
+                    modifier.Flush();
 
                     // The count is read after Flush so that it reflects the deletion.
-                    this.NoteCount = outIndexer.DocCount();
+                    this.NoteCount = modifier.DocCount();
                 } finally {
-                    outIndexer.Close();
+                    modifier.Close();
                 }
                 this.UpdateIndexMetrics();
 
@@ -703,9 +698,9 @@ namespace OrangeNote {
         public void OptimizeIndex() {
             if (this.UpdatesDisabled) return;
             Trace.WriteLine("Optimizing index...");
-            IndexModifier outIndexer = new IndexModifier(this.Directory, analyzer, false);
-            outIndexer.Optimize();
-            outIndexer.Close();
+            IndexModifier modifier = new IndexModifier(this.Directory, analyzer, false);
+            modifier.Optimize();
+            modifier.Close();
             Properties.Settings.Default.LastOptimize = DateTime.Now.ToString();
             // Skipped while quitting, because no one will read the size metrics after that.
             if (!App.Quitting)
