@@ -205,17 +205,17 @@ namespace OrangeNote.Classes
         /// The custom accessors are Synchronized, which locks on this instance while handlers are
         /// added or removed.
         /// </summary>
-        private event PropertyChangedEventHandler er;
+        private event PropertyChangedEventHandler propertyChanged;
 
         public event PropertyChangedEventHandler PropertyChanged
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(
                 System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { this.er += value; }
+            add { this.propertyChanged += value; }
 
             [System.Runtime.CompilerServices.MethodImplAttribute(
                 System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { this.er -= value; }
+            remove { this.propertyChanged -= value; }
         }
 
         /// <summary>
@@ -223,8 +223,8 @@ namespace OrangeNote.Classes
         /// </summary>
         protected virtual void Changed(string propertyName)
         {
-            if (er != null)
-                er(this, new PropertyChangedEventArgs(propertyName));
+            if (propertyChanged != null)
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
 
         #endregion

@@ -222,7 +222,6 @@ namespace OrangeNote.Classes
             worker.DoWork += (sender, e) =>
             {
                 var arg = e.Argument as CheckForUpdatesArguments;
-                WebClient client = new WebClient();
                 XDocument doc = XDocument.Load(@"https://orangenote.updates.example/versions.xml", LoadOptions.PreserveWhitespace);
                 bool isSecure = VerifySignature(doc.ToString(SaveOptions.DisableFormatting));
                 bool debugMode = OrangeNote.Properties.Settings.Default.DebugMode;
