@@ -158,8 +158,7 @@ namespace OrangeNote.Synchronization
 
 			// A fresh random temp name per attempt keeps two clients from writing the same temp
 			// file.
-			Random rand = new Random();
-			int randNum = rand.Next();
+			int randNum = new Random().Next();
 
 
 			// Attempt to acquire lock
@@ -190,20 +189,20 @@ namespace OrangeNote.Synchronization
 			// A lock that can't be read may still be live, so it is not taken over.
 			catch { return false; }
 
-			Response response2;
+			Response lockResponse;
 			using (MemoryStream memory = new MemoryStream(Encoding.UTF8.GetBytes(DateTime.UtcNow.ToString(System.Globalization.CultureInfo.InvariantCulture))))
 			{
-				response2 = conn.PutFile(DataDir.FolderID, randNum.ToString() + ".lock", memory);
+				lockResponse = conn.PutFile(DataDir.FolderID, randNum.ToString() + ".lock", memory);
 			}
 			File temp = conn.FindFile(DataDir, randNum.ToString() + ".lock");
 			if (temp != null)
 			{
-				response2 = conn.RenameFile(temp.FileID, "lock");
+				lockResponse = conn.RenameFile(temp.FileID, "lock");
 			}
 			else
 				return false;
 
-			if (response2.Success) return true;
+			if (lockResponse.Success) return true;
 			else
 				conn.DeleteFile(temp.FileID);
 			return false;
@@ -284,9 +283,9 @@ namespace OrangeNote.Synchronization
 			{
 				for (int i = 0; i < fileSize; i++)
 				{
-					int one = input.ReadByte();
-					if (one == -1) break;
-					fileData[i] = (byte)one;
+					int nextByte = input.ReadByte();
+					if (nextByte == -1) break;
+					fileData[i] = (byte)nextByte;
 				}
 			}
 			// Overwrites any file already at toPath.
@@ -337,8 +336,7 @@ namespace OrangeNote.Synchronization
 			{
 				folder = conn.GetRootFolder().ResponseObject;
 			}
-			Folder newFolder = conn.GetFolder(folder.FolderID).ResponseObject.ChildFolders.FirstOrDefault(o => o.FolderName == folderName);
-			return newFolder;
+			return conn.GetFolder(folder.FolderID).ResponseObject.ChildFolders.FirstOrDefault(o => o.FolderName == folderName);
 		}
 		public static File FindFile(this CalvoLinConnection conn, Folder folder, string fileName)
 		{
@@ -346,8 +344,7 @@ namespace OrangeNote.Synchronization
 			{
 				folder = conn.GetRootFolder().ResponseObject;
 			}
-			File newFile = conn.GetFolder(folder.FolderID).ResponseObject.ChildFiles.FirstOrDefault(o => o.FileName == fileName);
-			return newFile;
+			return conn.GetFolder(folder.FolderID).ResponseObject.ChildFiles.FirstOrDefault(o => o.FileName == fileName);
 		}
 		public static Folder GetFolderFromPath(this CalvoLinConnection conn, Folder folder, string path)
 		{

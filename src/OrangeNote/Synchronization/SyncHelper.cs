@@ -24,9 +24,9 @@ namespace OrangeNote.Synchronization
         public event PropertyChangedEventHandler PropertyChanged;
         protected virtual void Changed(string propertyName)
         {
-            PropertyChangedEventHandler ph = PropertyChanged;
-            if (ph != null)
-                ph(this, new PropertyChangedEventArgs(propertyName));
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         public bool Synchronizing

@@ -254,49 +254,49 @@ namespace OrangeNote.Synchronization
 		protected void Zip(string fromPath, string toPath)
 		{
 			// A failure reaches the caller, and the archive is closed either way.
-			ZipFile sync = null;
+			ZipFile archive = null;
 			try
 			{
-				sync = ZipFile.Create(toPath);
-				sync.BeginUpdate();
+				archive = ZipFile.Create(toPath);
+				archive.BeginUpdate();
 				foreach (string file in Directory.GetFiles(fromPath))
 				{
 					// crash.log is never packed.
 					if (Path.GetFileName(file) != "crash.log")
-						sync.Add(file, Path.GetFileName(file));
+						archive.Add(file, Path.GetFileName(file));
 				}
-				sync.SetComment("OrangeNote " + App.Version.ToString());
-				sync.CommitUpdate();
-				sync.Close();
+				archive.SetComment("OrangeNote " + App.Version.ToString());
+				archive.CommitUpdate();
+				archive.Close();
 			}
 			finally
 			{
-				if (sync != null) sync.Close();
+				if (archive != null) archive.Close();
 			}
 		}
 
 		protected void Unzip(string fromPath, string toPath)
 		{
 			// A failure reaches the caller, and the archive is closed either way.
-			ZipFile sync = null;
+			ZipFile archive = null;
 			try
 			{
-				sync = new ZipFile(fromPath);
-				foreach (ZipEntry file in sync)
+				archive = new ZipFile(fromPath);
+				foreach (ZipEntry entry in archive)
 				{
-					if (file.IsFile)
+					if (entry.IsFile)
 					{
 						// Entry names are appended straight to toPath, so toPath must end with a
 						// separator. GetFullPath resolves ".." parts, and entries that land
 						// outside toPath are skipped.
-						string target = Path.GetFullPath(toPath + file.Name);
+						string target = Path.GetFullPath(toPath + entry.Name);
 						if (!IsInsideFolder(toPath, target)) continue;
 
 						using (FileStream output = new FileStream(target, FileMode.Create, FileAccess.Write))
 						{
 							// Each entry is buffered whole in memory and read to its full size.
-							byte[] data = new byte[file.Size];
-							using (Stream s = sync.GetInputStream(file.ZipFileIndex))
+							byte[] data = new byte[entry.Size];
+							using (Stream s = archive.GetInputStream(entry.ZipFileIndex))
 							{
 								StreamUtils.ReadFully(s, data);
 								s.Close();
@@ -309,7 +309,7 @@ namespace OrangeNote.Synchronization
 			}
 			finally
 			{
-				if (sync != null) sync.Close();
+				if (archive != null) archive.Close();
 			}
 		}
 
