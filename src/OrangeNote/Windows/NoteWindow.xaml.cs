@@ -144,12 +144,12 @@ namespace OrangeNote.Windows
                 // On every run after the first, the caret is placed at the end of the body.
                 textBox.Select(textBox.Text.Length, 0);
             }
-            Loaded += (param0, param1) =>
+            Loaded += (sender, e) =>
                 {
                     Target.Tags.CollectionChanged += new NotifyCollectionChangedEventHandler(Tags_CollectionChanged);
                     RebuildTags();
                 };
-            Activated += (param0, param1) =>
+            Activated += (sender, e) =>
             {
                 // The window can be activated while it is hidden during closing, and then it does
                 // not mark the screen as active.
@@ -180,22 +180,22 @@ namespace OrangeNote.Windows
             }
 
 
-            this.SizeChanged += (param0, param1) =>
+            this.SizeChanged += (sender, e) =>
                 {
                     // MinWidth is set on the first size change instead of in XAML, so a restored
                     // width smaller than 230 is kept until the window is resized.
                     this.MinWidth = 230;
                 };
 
-            title_TextBox.LostKeyboardFocus += (param0, param1) =>
+            title_TextBox.LostKeyboardFocus += (sender, e) =>
                 {
                     // Only a real title change marks the note as not disposable; leaving the title
                     // editor without changes keeps the flag as it was.
-                    bool c = Target.Title != title_TextBox.Text;
+                    bool titleChanged = Target.Title != title_TextBox.Text;
                     Target.Title = title_TextBox.Text;
                     TitleEdit = false;
                     title_TextBox.Text = "";
-                    if (c) Target.Disposable = false;
+                    if (titleChanged) Target.Disposable = false;
                 };
 
             textBox.PreviewKeyDown += (sender, e) =>
@@ -263,12 +263,12 @@ namespace OrangeNote.Windows
             findTextBinding.Source = findBox;
             highlighter.SetBinding(TextHighlightAdorner.SearchStringProperty, findTextBinding);
 
-            noteColorPopup.Closed += (param0, param1) =>
+            noteColorPopup.Closed += (sender, args) =>
                 {
                     Target.Color = noteColorPopup.picker.C.Color;
                 };
 
-            textColorPopup.Closed += (param0, param1) =>
+            textColorPopup.Closed += (sender, args) =>
                 {
                     Target.TextColor = textColorPopup.picker.C.Color;
                 };
@@ -349,7 +349,7 @@ namespace OrangeNote.Windows
                     };
                 // When a tag loses focus, focus goes back to the note body so typing carries on
                 // there.
-                tag.LostKeyboardFocus += (param0, param1) =>
+                tag.LostKeyboardFocus += (sender, e) =>
                     {
                         Keyboard.Focus(this.textBox);
                     };
@@ -548,9 +548,9 @@ namespace OrangeNote.Windows
                     // KeyEventArgs has no public IsExtendedKey, so it is read by reflection. It
                     // separates the numeric keypad Enter from the main Return key, and that Enter
                     // closes the note without Ctrl.
-                    bool isReturn = (bool)typeof(KeyEventArgs).InvokeMember("IsExtendedKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.GetProperty, null, e, null);
+                    bool isExtendedKey = (bool)typeof(KeyEventArgs).InvokeMember("IsExtendedKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.GetProperty, null, e, null);
 
-                    if (Keyboard.Modifiers == ModifierKeys.Control || isReturn)
+                    if (Keyboard.Modifiers == ModifierKeys.Control || isExtendedKey)
                     {
                         Close();
                         e.Handled = true;
@@ -649,25 +649,25 @@ namespace OrangeNote.Windows
 
         private void noteIconContextMenuOpening(object sender, ContextMenuEventArgs e)
         {
-            var SM = noteContextMenu;
-            SM.Items.Clear();
+            var menu = noteContextMenu;
+            menu.Items.Clear();
             foreach (var listItem in Note.GetCommands(NoteCommandOrigin.NoteWindow))
             {
                 if (listItem.IsSeparator)
                 {
-                    SM.Items.Add(new Separator());
+                    menu.Items.Add(new Separator());
                 }
                 else
                 {
-                    SM.Items.Add(new OrangeNote.Viewers.NoteCommandMenuItemViewer()
+                    menu.Items.Add(new OrangeNote.Viewers.NoteCommandMenuItemViewer()
                     {
                         CommandParameter = Target,
                         Command = listItem,
                     });
                 }
             }
-            SM.PlacementTarget = noteIcon;
-            SM.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;
+            menu.PlacementTarget = noteIcon;
+            menu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;
         }
 
 
@@ -690,14 +690,14 @@ namespace OrangeNote.Windows
                 App.Screen.hotKeyIndex.Remove(Target.HotKey);
 
             HotKey prev = Target.HotKey;
-            var wc = new Viewers.KeyStrokeRecorder();
-            var win = new WindowHost(wc)
+            var recorder = new Viewers.KeyStrokeRecorder();
+            var host = new WindowHost(recorder)
             {
                 WindowStartupLocation = WindowStartupLocation.CenterOwner,
                 Owner = this
             };
-            win.ShowDialog();
-            if (wc.Success) Target.HotKey = wc.Target;
+            host.ShowDialog();
+            if (recorder.Success) Target.HotKey = recorder.Target;
             // A clash is only reported when the index maps the chosen key to a different note.
             if (Target.HotKey != null && App.Screen.hotKeyIndex.ContainsKey(Target.HotKey) && App.Screen.hotKeyIndex[Target.HotKey] != Target)
             {
@@ -712,8 +712,8 @@ namespace OrangeNote.Windows
                 // Add below cannot hit a duplicate key; on No the previous hotkey is restored.
                 if (dialogResult.ButtonType == Ookii.Dialogs.Wpf.ButtonType.Yes)
                 {
-                    var old = App.Screen.hotKeyIndex[Target.HotKey];
-                    old.HotKey = null;
+                    var otherNote = App.Screen.hotKeyIndex[Target.HotKey];
+                    otherNote.HotKey = null;
                     App.Screen.hotKeyIndex.Remove(Target.HotKey);
                 }
                 else
