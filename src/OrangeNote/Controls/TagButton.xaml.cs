@@ -14,7 +14,7 @@ namespace OrangeNote.Controls
         /// Defaults to an empty string. A tag left blank after editing raises Delete, not Accept.
         /// </summary>
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TagButton),
-                                        new FrameworkPropertyMetadata((string)"", FrameworkPropertyMetadataOptions.None, OnTextChanged, CoerceTextValue));
+                                        new FrameworkPropertyMetadata("", FrameworkPropertyMetadataOptions.None, OnTextChanged, CoerceTextValue));
         public string Text
         {
             get { return (string)GetValue(TextProperty); }
@@ -34,7 +34,7 @@ namespace OrangeNote.Controls
         }
 
         public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(TagButton),
-                                        new FrameworkPropertyMetadata((bool)false, FrameworkPropertyMetadataOptions.None, OnIsReadOnlyChanged, CoerceIsReadOnlyValue));
+                                        new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.None, OnIsReadOnlyChanged, CoerceIsReadOnlyValue));
         public bool IsReadOnly
         {
             get { return (bool)GetValue(IsReadOnlyProperty); }
@@ -170,12 +170,12 @@ namespace OrangeNote.Controls
 
         public TagButton()
         {
-            this.Loaded += (RoutedEventHandler)((_,__) =>
+            this.Loaded += (_,__) =>
             {
                 // Runs the change hook once with the loaded value. The args are a default struct,
                 // so overrides must allow a null Property, OldValue and NewValue.
                 this.OnTextChanged(default(DependencyPropertyChangedEventArgs));
-            });
+            };
             this.IsVisibleChanged += (_, __) => { };
             InitializeComponent();
         }

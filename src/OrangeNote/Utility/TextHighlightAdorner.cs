@@ -179,20 +179,20 @@ namespace OrangeNote.Utility
         {
             for (int i = 0; i < VisualTreeHelper.GetChildrenCount(visual); i++)
             {
-                DependencyObject childVisual = VisualTreeHelper.GetChild(visual, i);
+                Visual childVisual = (Visual)VisualTreeHelper.GetChild(visual, i);
 
-                DrawingGroup drawing = VisualTreeHelper.GetDrawing((Visual)childVisual);
+                DrawingGroup drawing = VisualTreeHelper.GetDrawing(childVisual);
 
                 if (drawing != null)
                 {
                     Rect parentBounds = drawing.Bounds;
                     foreach (Drawing child in drawing.Children)
                     {
-                        GetGlyphsFromDrawing((Visual)childVisual, child, ref glyphRuns, parentBounds);
+                        GetGlyphsFromDrawing(childVisual, child, ref glyphRuns, parentBounds);
                     }
                 }
 
-                GetGlyphs((Visual)childVisual, ref glyphRuns);
+                GetGlyphs(childVisual, ref glyphRuns);
             }
         }
 

@@ -61,8 +61,6 @@ namespace OrangeNote.Windows
             {
             this.InitializeComponent();
             this.Loaded += Popup_Loaded;
-            System.Drawing.Rectangle rect = new System.Drawing.Rectangle((int)this.Left, (int)this.Top, (int)this.ActualWidth, (int)this.ActualHeight);
-            System.Drawing.Rectangle workingRectangle = System.Windows.Forms.Screen.GetWorkingArea(rect);
             delayTimer = new DispatcherTimer();
             // The interval is copied once here. Changing Delay after construction does not alter
             // the timer.

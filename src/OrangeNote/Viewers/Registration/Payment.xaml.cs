@@ -87,11 +87,11 @@ namespace OrangeNote.Viewers.Registration
 
             live.GenerateKeyCompleted += new EventHandler<GenerateKeyCompletedEventArgs>(live_GenerateKeyCompleted);
 
-            Loaded += delegate(object param0, RoutedEventArgs param1)
+            Loaded += delegate
             {
                 // Hooked only once the control is loaded, so a parent window can be found. Closing
                 // that window stops polling and closes the client.
-                this.FindParent<Window>().Closed += delegate(object a, EventArgs b)
+                this.FindParent<Window>().Closed += delegate
                 {
                     checkTimer.Stop();
                     live.Close();
